@@ -54,9 +54,8 @@ namespace Prevenapp
 
         public static List<Plantilla> CargarPlantillas()
         {
-            List<Plantilla> pp = new List<Plantilla>();
-
-            return pp;
+            // The templates that CargaPlantillasDisco loaded from plantillas.xml.
+            return Plantillas;
         }
 
         public static void agregarAccion(Accion act)
