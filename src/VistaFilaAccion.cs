@@ -143,10 +143,8 @@ namespace Prevenapp
         {
             AdjuntoClase nuevoAdjunto = new AdjuntoClase(openFileDialog1.FileName);
             this._AccionFila.Adjuntos.Add(nuevoAdjunto);
-            // File.Copy does not overwrite, so an existing file with the same name throws
-            // IOException. By then the attachment is already in the list and ActualizarAccion is
-            // not reached.
-            System.IO.File.Copy(openFileDialog1.FileName, Configuracion.RutaAdjuntos + "\\" + nuevoAdjunto.fichero);
+            // A file with the same name already in the attachments folder is overwritten.
+            System.IO.File.Copy(openFileDialog1.FileName, Configuracion.RutaAdjuntos + "\\" + nuevoAdjunto.fichero, true);
             cmdAdjuntos.Text = _AccionFila.Adjuntos.Count.ToString() + " Adjuntos";
             Aplicacion.ActualizarAccion(_AccionFila); // recarga las acciones y se modifica la modificada, la que contiene el nuevo adjunto
         }

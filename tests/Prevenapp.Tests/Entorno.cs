@@ -74,9 +74,9 @@ namespace Prevenapp.Tests
             Campo<Button>(o, boton).PerformClick();
         }
 
-        public static void Llama(object o, string metodo)
+        public static void Llama(object o, string metodo, EventArgs e = null)
         {
-            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { o, EventArgs.Empty });
+            o.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(o, new object[] { o, e ?? EventArgs.Empty });
         }
 
         public static List<VistaFilaAccion> Filas(FormularioPrincipal fp)
