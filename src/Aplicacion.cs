@@ -311,8 +311,7 @@ namespace Prevenapp
             try
             {
                 xmlFormat = new XmlSerializer(typeof(List<Plantilla>));
-                // This writes the static Plantillas list.
-                xmlFormat.Serialize(w, Plantillas);
+                xmlFormat.Serialize(w, plantillas);
                 w.Close();
 
                 return (true);
@@ -499,10 +498,12 @@ namespace Prevenapp
         {
 
 
-            FileStream fs = new FileStream(ruta, FileMode.OpenOrCreate);
-
-            
-
+            // FileMode.Create empties an existing file, so it holds just this list.
+            using (FileStream fs = new FileStream(ruta, FileMode.Create))
+            {
+                XmlSerializer xmlFormat = new XmlSerializer(typeof(List<Accion>));
+                xmlFormat.Serialize(fs, lista);
+            }
 
 
         }
