@@ -61,9 +61,9 @@ namespace Prevenapp.Tests
             Assert.False(hija.BuscaYBorra("no existe"));
 
             Aplicacion.BorrarAccion(nieta);
-            Assert.Empty(Reinicia()[0].AccionesHijas[0].AccionesHijas);
-            Aplicacion.BorrarAccion(Aplicacion.BaseDeDatos[0].AccionesHijas[0]);
-            Assert.Equal("Otra", Reinicia()[0].AccionesHijas.Single().Titulo);
+            Accion raiz = Reinicia().Single();
+            Assert.Equal(new[] { "Hija", "Otra" }, raiz.AccionesHijas.Select(a => a.Titulo));
+            Assert.Empty(raiz.AccionesHijas[0].AccionesHijas);
         }
     }
 }
