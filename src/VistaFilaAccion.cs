@@ -65,7 +65,7 @@ namespace Prevenapp
                     cmdVerSubAcciones.Text = "0 Acciones";
                 }
                 // activa o desactiva el boton de acciones hijas
-                if (value.AccionesHijas.Count == 0) { cmdVerSubAcciones.Enabled = false; }
+                if (value.AccionesHijas == null || value.AccionesHijas.Count == 0) { cmdVerSubAcciones.Enabled = false; }
                 // activa o desactiva el boton de nueva subaccion
                 if (!value.EsActividad) { cmdAddSubAcciones.Enabled = false; }
                 // modifica el texto del estado si es una actividad
@@ -142,9 +142,12 @@ namespace Prevenapp
         private void openFileDialog1_FileOk(object sender, CancelEventArgs e)
         {
             AdjuntoClase nuevoAdjunto = new AdjuntoClase(openFileDialog1.FileName);
+            if (this._AccionFila.Adjuntos == null) { this._AccionFila.Adjuntos = new System.Collections.Generic.List<AdjuntoClase>(); }
             this._AccionFila.Adjuntos.Add(nuevoAdjunto);
-            // A file with the same name already in the attachments folder is overwritten.
-            System.IO.File.Copy(openFileDialog1.FileName, Configuracion.RutaAdjuntos + "\\" + nuevoAdjunto.fichero, true);
+            // A file with the same name already in the attachments folder is overwritten; a file
+            // chosen from that folder itself is already in place and is not copied onto itself.
+            string destino = Configuracion.RutaAdjuntos + "\\" + nuevoAdjunto.fichero;
+            if (Path.GetFullPath(openFileDialog1.FileName) != Path.GetFullPath(destino)) { System.IO.File.Copy(openFileDialog1.FileName, destino, true); }
             cmdAdjuntos.Text = _AccionFila.Adjuntos.Count.ToString() + " Adjuntos";
             Aplicacion.ActualizarAccion(_AccionFila); // recarga las acciones y se modifica la modificada, la que contiene el nuevo adjunto
         }
@@ -152,7 +155,7 @@ namespace Prevenapp
         private void cmdAdjuntos_Click(object sender, EventArgs e)
         {
             // With no attachments the click does nothing.
-            if (_AccionFila.Adjuntos.Count > 0)
+            if (_AccionFila.Adjuntos != null && _AccionFila.Adjuntos.Count > 0)
             {
                 Adjuntos adjunto = new Adjuntos();
                 adjunto.MuestraInformacion(_AccionFila);

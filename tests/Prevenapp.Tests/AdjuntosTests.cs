@@ -28,7 +28,9 @@ namespace Prevenapp.Tests
         {
             Aplicacion.agregarAccion(Actividad("Una"));
             Aplicacion.agregarAccion(Actividad("Otra"));
+            Aplicacion.BaseDeDatos[1].Adjuntos = null;
             FormularioPrincipal fp = AbrePrincipal();
+            Pulsa(Filas(fp)[1], "cmdAdjuntos");
 
             Adjunta(Filas(fp)[0], Fichero("origen", "informe.txt", "primero"));
             Adjunta(Filas(fp)[0], Fichero("origen", "plano.txt", "plano"));
@@ -37,9 +39,11 @@ namespace Prevenapp.Tests
             Assert.Equal("2 Adjuntos", Campo<Button>(Filas(fp)[0], "cmdAdjuntos").Text);
             Assert.Equal("1 Adjuntos", Campo<Button>(Filas(fp)[1], "cmdAdjuntos").Text);
             Assert.Equal("segundo", File.ReadAllText(Path.Combine(carpeta, "datos", "adjuntos", "informe.txt")));
+            Adjunta(Filas(fp)[1], Path.Combine(carpeta, "datos", "adjuntos", "informe.txt"));
+            Assert.Equal("segundo", File.ReadAllText(Path.Combine(carpeta, "datos", "adjuntos", "informe.txt")));
             Assert.True(File.Exists(Path.Combine(carpeta, "datos", "adjuntos", "plano.txt")));
             Assert.Equal(new[] { "informe.txt", "plano.txt" }, Reinicia()[0].Adjuntos.Select(a => a.fichero));
-            Assert.Equal("informe.txt", Aplicacion.BaseDeDatos[1].Adjuntos.Single().fichero);
+            Assert.Equal(new[] { "informe.txt", "informe.txt" }, Aplicacion.BaseDeDatos[1].Adjuntos.Select(a => a.fichero));
         }
 
         [Fact]

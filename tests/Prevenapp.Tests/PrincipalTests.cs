@@ -54,7 +54,9 @@ namespace Prevenapp.Tests
         {
             Accion nieta = Accion("Nieta", "PENDIENTE");
             Accion hija = Actividad("Hija", nieta);
-            Accion actividad = Actividad("Actividad", hija, Accion("Otra", "FINALIZADA"));
+            Accion otra = Accion("Otra", "FINALIZADA");
+            otra.AccionesHijas = null;
+            Accion actividad = Actividad("Actividad", hija, otra);
             Aplicacion.agregarAccion(actividad);
             Aplicacion.agregarAccion(Actividad("Sin hijas"));
             FormularioPrincipal fp = AbrePrincipal();
