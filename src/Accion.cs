@@ -403,10 +403,10 @@ namespace Prevenapp
         /// </summary>
         public bool BuscaYBorra(string idAct)
         {
-            Accion aAccionParada = AccionesHijas.Where(p => p.Id == idAct).FirstOrDefault();
-            if (aAccionParada != null)
+            Accion aAccionEncontrada = AccionesHijas.Where(p => p.Id == idAct).FirstOrDefault();
+            if (aAccionEncontrada != null)
             {
-                AccionesHijas.Remove(aAccionParada);
+                AccionesHijas.Remove(aAccionEncontrada);
                 return true;
             }
             else

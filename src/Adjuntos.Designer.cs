@@ -10,9 +10,9 @@ namespace Prevenapp
         /// <summary>
         /// muestra la información específica de la acción recibida por parámetro que después mostrará el listado de adjuntos
         /// </summary>
-        public void MuestraInformacion(Accion act1)
+        public void MuestraInformacion(Accion act)
         {
-            listadoAdjuntosControl1.CargaInformacion(act1);
+            listadoAdjuntosControl1.CargaInformacion(act);
         }
         /// <summary>
         /// Clean up any resources being used.

@@ -223,7 +223,7 @@ namespace Prevenapp
 
         }
         /// <summary>
-        /// Acceder a costados datos de accion y modificarla
+        /// Acceder a todos los datos de la accion y modificarla
         /// </summary>
         public void muestraDetalle() {
 
@@ -237,10 +237,10 @@ namespace Prevenapp
             }
             else
             {
-                NuevaAccionForm nFormA = new NuevaAccionForm();
-                nFormA.Modo = ModosFormularioAccion.Edicion;
-                nFormA.setAccion(this.AccionFila);
-                nFormA.ShowDialog();
+                NuevaAccionForm nuevaAccion = new NuevaAccionForm();
+                nuevaAccion.Modo = ModosFormularioAccion.Edicion;
+                nuevaAccion.setAccion(this.AccionFila);
+                nuevaAccion.ShowDialog();
             }
         }
 
