@@ -377,8 +377,7 @@ namespace Prevenapp
 
                 try
                 {
-                    ConfiguracionEmpresa pts = (ConfiguracionEmpresa)xmlFormat.Deserialize(w);
-                    DatosEmpresa = pts;
+                    DatosEmpresa = (ConfiguracionEmpresa)xmlFormat.Deserialize(w);
                     w.Close();
 
                     return (true);
@@ -423,8 +422,7 @@ namespace Prevenapp
            
                 try
                 {
-                    List<Plantilla> pts = (List<Plantilla>)xmlFormat.Deserialize(w);
-                    Plantillas= pts;
+                    Plantillas = (List<Plantilla>)xmlFormat.Deserialize(w);
                     w.Close();
 
                     return (true);
@@ -473,8 +471,7 @@ namespace Prevenapp
 
             // No catch here: a malformed file throws to the caller, and BaseDeDatos is only
             // replaced after a successful read.
-            List<Accion> pts = (List<Accion>)xmlFormat.Deserialize(w);
-            BaseDeDatos = pts;
+            BaseDeDatos = (List<Accion>)xmlFormat.Deserialize(w);
             w.Close();
         
             return (true);
